@@ -24,8 +24,9 @@ namespace Host
         public override void Post(SendOrPostCallback callback, object state) => queue.Add((callback, state));
 
         /// <summary>
-        /// Runs posted work on this thread until none has come for a quarter of a second and
-        /// nothing is busy, so background searches, delays and animations have all ended.
+        /// Runs posted work on this thread until none has come for a quarter of a second, no
+        /// background work waits for a thread and nothing is busy, so background searches, delays
+        /// and animations have all ended.
         /// </summary>
         public void RunUntilIdle(Func<bool> busy)
         {
@@ -33,7 +34,7 @@ namespace Host
             {
                 if (queue.TryTake(out var work, 250))
                     work.Callback(work.State);
-                else if (!busy())
+                else if (ThreadPool.PendingWorkItemCount == 0 && !busy())
                     return;
             }
         }
