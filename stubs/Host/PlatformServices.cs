@@ -85,22 +85,16 @@ namespace Host
         public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) =>
             size == NamedSize.Micro ? 10 : size == NamedSize.Small ? 12 : size == NamedSize.Large ? 22 : 16;
 
-        public Color GetNamedColor(string name) => Color.Default;
-
-        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
-
-        public void StartTimer(TimeSpan interval, Func<bool> callback)
-        {
-            Timer timer = null;
-            timer = new Timer(_ => mainThread.Post(__ => { if (!callback()) timer.Dispose(); }, null), null, interval, interval);
-        }
-
+        // Nothing the app does reaches these.
         public string GetHash(string input) => throw new NotSupportedException();
         public string GetMD5Hash(string input) => throw new NotSupportedException();
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
         public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
         public void OpenUriAction(Uri uri) => throw new NotSupportedException();
         public void QuitApplication() => throw new NotSupportedException();
+        public Color GetNamedColor(string name) => throw new NotSupportedException();
+        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => throw new NotSupportedException();
+        public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
     }
 
     public class SystemResources : ISystemResourcesProvider
