@@ -5,7 +5,6 @@ using System.Linq;
 using Dress;
 using Dress.Data;
 using Host;
-using Xamarin.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -53,7 +52,5 @@ namespace Dress.Tests
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = null;
             CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = CultureInfo.InvariantCulture;
         }
-
-        protected static T Find<T>(Page page, string name) => page.FindByName<T>(name);
     }
 }

@@ -47,7 +47,7 @@ namespace Dress.Tests
             Assert.Equal("search: Ayakkabı Mağazaları", lines[1]);
             Assert.Equal(TurkishStrip, lines[3]);
             Assert.Equal(new[] { "# Favoriler", "zara", "# A", "adl | allday | ayakkabı dünyası" }, lines.Skip(4).Take(4));
-            var shoes = (StackLayout)Find<StackLayout>(phone.Shown, "stackCategories").Children[5];
+            var shoes = (StackLayout)phone.Shown.FindByName<StackLayout>("stackCategories").Children[5];
             Assert.Equal("ic_action_shoe_c.png", ((FileImageSource)((Image)shoes.Children[0]).Source).File);
             Assert.Equal(Color.FromHex("#9B59B6"), ((Label)shoes.Children[1]).TextColor);
         }
@@ -62,11 +62,11 @@ namespace Dress.Tests
 
             Assert.True(Categories.Cat_5.IsSelected);
             Assert.False(Categories.Cat_0.IsSelected);
-            var women = (StackLayout)Find<StackLayout>(phone.Shown, "stackCategories").Children[0];
+            var women = (StackLayout)phone.Shown.FindByName<StackLayout>("stackCategories").Children[0];
             Assert.Equal("ic_action_regular.png", ((FileImageSource)((Image)women.Children[0]).Source).File);
             Assert.Contains("search: Ayakkabı Mağazaları", screen);
             Assert.Contains("# A" + Environment.NewLine + "adl | allday | ayakkabı dünyası", screen);
-            Assert.Equal("", Find<SearchBar>(phone.Shown, "searchBar").Text);
+            Assert.Equal("", phone.Shown.FindByName<SearchBar>("searchBar").Text);
             Assert.Contains("Analytics: Category Changed {Page=Shops, CategoryId=5}", Log.ToString());
         }
 
@@ -98,7 +98,7 @@ namespace Dress.Tests
             Assert.Contains("ad: a full-screen ad was shown", Out.ToString());
             Assert.Contains("Analytics: Shop Clicked {Page=Shops, CategoryId=0, ShopId=53}", Log.ToString());
 
-            var webView = Find<WebView>(phone.Shown, "webView");
+            var webView = phone.Shown.FindByName<WebView>("webView");
             ((IWebViewController)webView).CanGoBack = true;
             Assert.Contains("toolbar: Geri | (İleri)", phone.Back());
             Assert.IsType<WebContentPage>(phone.Shown);
@@ -161,7 +161,7 @@ namespace Dress.Tests
             var screen = phone.Toolbar("Settings");
 
             Assert.Equal(string.Join(Environment.NewLine, "title: Settings", "toolbar: Close", "Türkçe", "English", "عربى", "Rate Trendy.", "Give us feedback.", "Trendy 1.5.2"), screen);
-            Assert.Equal(2, Grid.GetRow(Find<Image>(phone.Shown, "imgSelectedLang")));
+            Assert.Equal(2, Grid.GetRow(phone.Shown.FindByName<Image>("imgSelectedLang")));
             phone.Toolbar("Close");
             Assert.IsType<ShopsPage>(phone.Shown);
         }
