@@ -29,6 +29,8 @@ namespace Host
             Device.PlatformServices = new PlatformServices(mainThread, ticker);
             Ticker.SetDefault(ticker);
 
+            // A phone always gives the app its data folder; .NET answers "" for one not yet made.
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
             App = new App();
             App.ModalPushing += (s, e) => Top.SendDisappearing();
             App.ModalPushed += (s, e) => e.Modal.SendAppearing();
