@@ -22,11 +22,11 @@ namespace Dress
             {
                 // System setting language
                 var _TemplateCulture = DependencyService.Get<ILocalize>().GetCurrentCultureInfo();
-                AppStrings.LanguageCode = _TemplateCulture.ToString();
+                AppStrings.LanguageCode = _TemplateCulture.TwoLetterISOLanguageName;
                 DependencyService.Get<ILocalize>().SetLocale(_TemplateCulture);
-                // Store the device culture so later launches take the stored-language branch
-                // instead.
-                Preferences.Set("SelectedLang", _TemplateCulture.ToString());
+                // Store the device language (its two-letter code, as the text tables are keyed) so
+                // later launches take the stored-language branch instead.
+                Preferences.Set("SelectedLang", _TemplateCulture.TwoLetterISOLanguageName);
 
                 // Refreshed after SetLocale so category names are built in the new language.
                 Categories.RefreshLanguageAssets();
@@ -34,7 +34,7 @@ namespace Dress
 
             } else {
                 var _CultureInfo = new CultureInfo(_SelectedLang);
-                AppStrings.LanguageCode = _CultureInfo.ToString();
+                AppStrings.LanguageCode = _CultureInfo.TwoLetterISOLanguageName;
                 DependencyService.Get<ILocalize>().SetLocale(_CultureInfo);
 
                 Categories.RefreshLanguageAssets();

@@ -230,7 +230,7 @@ namespace Dress.Data
                 new ShopCategoryFlat { CategoryId = 1,
                     Shops = new Shop[] { Shops.Shop_87, null, null } }
             },
-            new ShopCategoryGroup("S", "S") {
+            new ShopCategoryGroup("Ş", "Ş") {
                 new ShopCategoryFlat { CategoryId = 1,
                     Shops = new Shop[] { Shops.Shop_90, null, null } }
             },
@@ -475,7 +475,7 @@ namespace Dress.Data
                 new ShopCategoryFlat { CategoryId = 4,
                    Shops = new Shop[] { Shops.Shop_96, Shops.Shop_185, Shops.Shop_195 } },
             },
-            new ShopCategoryGroup("S", "S") {
+            new ShopCategoryGroup("Ş", "Ş") {
                 new ShopCategoryFlat { CategoryId = 4,
                     Shops = new Shop[] { Shops.Shop_200, null, null } },
             },
@@ -608,10 +608,6 @@ namespace Dress.Data
                     Shops = new Shop[] { Shops.Shop_139, Shops.Shop_141, Shops.Shop_175 } },
                 new ShopCategoryFlat { CategoryId = 5,
                     Shops = new Shop[] { Shops.Shop_178, null, null } },
-            },
-            new ShopCategoryGroup("U", "U") {
-                new ShopCategoryFlat { CategoryId = 5,
-                    Shops = new Shop[] { Shops.Shop_22, null, null } },
             },
             new ShopCategoryGroup("V", "V") {
                 new ShopCategoryFlat { CategoryId = 5,
@@ -753,6 +749,10 @@ namespace Dress.Data
                 new ShopCategoryFlat { CategoryId = 6,
                     Shops = new Shop[] { Shops.Shop_178, null, null } },
             },
+            new ShopCategoryGroup("U", "U") {
+                new ShopCategoryFlat { CategoryId = 6,
+                    Shops = new Shop[] { Shops.Shop_22, null, null } },
+            },
             new ShopCategoryGroup("V", "V") {
                 new ShopCategoryFlat { CategoryId = 6,
                     Shops = new Shop[] { Shops.Shop_116, null, null } },
@@ -811,17 +811,16 @@ namespace Dress.Data
             // changes the cached CategoryToGroups lists.
             var groupedShops = new List<ShopCategoryGroup>();
 
-            // The search term is trimmed and lower-cased, but the match below is an ordinal,
-            // case-sensitive Contains on Name, so a shop only matches if its stored name holds the
-            // lower-case form of the term. For example, " ab " becomes "ab" and matches "xabx" but
-            // not "XABX".
+            // The search term is trimmed and lower-cased, and each Name is lower-cased the same way
+            // before the Contains below, so the match ignores case. For example, " ab " becomes
+            // "ab" and matches both "xabx" and "XABX".
             shopName = shopName.Trim().ToLower();
             
             // CategoryUrls is indexed by category.Id, so each listed shop's URL array must be
             // longer than the largest category id in use. A null entry at that index means the
             // shop is not part of this category. Null shops are skipped, but Name itself must be
             // non-null.
-            var filteredShops = Shops.All.FindAll(s => s != null && s.CategoryUrls[category.Id] != null && s.Name.Contains(shopName));
+            var filteredShops = Shops.All.FindAll(s => s != null && s.CategoryUrls[category.Id] != null && s.Name.ToLower().Contains(shopName));
 
             // The sort is by Group alone. OrderBy is stable, so shops in the same group keep their
             // order from Shops.All. The loop below starts a new section whenever Group changes, so

@@ -220,8 +220,8 @@ namespace Dress.Data
                 "https://www.underarmour.com.tr/tr-tr/kadin/", // homepage
                 null,null,null,
                 "https://www.underarmour.com.tr/tr-tr/kadin/altlar/i̇c-camasirlari/", // ic giyim
-                "https://www.underarmour.com.tr/tr-tr/kadin/aksesuarlar/cantalar/",//ayakkabi yok
-                null
+                null, //ayakkabi yok
+                "https://www.underarmour.com.tr/tr-tr/kadin/aksesuarlar/cantalar/" // canta
             }
         };
         /// <summary>

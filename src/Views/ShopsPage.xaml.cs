@@ -24,6 +24,7 @@ namespace Dress.Views {
         Category selectedCategory;
         string searchString;
         bool isSearching;
+        readonly object searchLock = new object();
         bool isMenuBusy;
         public bool IgnoreOnDisappearing = false;
 
@@ -145,26 +146,28 @@ namespace Dress.Views {
 
         /// <summary>
         /// Only one background loop runs at a time. Text typed during a search is picked up on the
-        /// next pass, and the loop ends once the searched text matches the latest text.
+        /// next pass, and the loop ends once the searched text matches the latest text. That last
+        /// comparison and the clearing of isSearching are one step under searchLock, and so is the
+        /// setting of searchString, so new text is either seen by the loop or starts a new one.
         /// </summary>
         void SearchBar_TextChanged(object sender, TextChangedEventArgs e)
         {
-            searchString = e.NewTextValue;
+            lock (searchLock) searchString = e.NewTextValue;
 
             if(!isSearching)
             {
                 isSearching = true;
                 Task.Run(()=> {
                     string _searchString;
+                    bool isChanged;
 
                     do
                     {
                         _searchString = searchString;
                         viewModel.SearchTextChanged(_searchString);
+                        lock (searchLock) isSearching = isChanged = _searchString != searchString;
                     }
-                    while(_searchString != searchString);
-
-                    isSearching = false;
+                    while(isChanged);
                 });
             }
         }

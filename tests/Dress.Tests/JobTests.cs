@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Dress.Data;
+using Dress.DependencyServices;
 using Dress.Views;
 using Host;
 using KPSS.Controls;
@@ -32,6 +34,25 @@ namespace Dress.Tests
 
             Preferences.Set("SelectedLang", "en");
             Assert.Contains("tabs: Shops", new Phone().Draw());
+
+            Preferences.Set("SelectedLang", "");
+            DependencyService.RegisterSingleton<ILocalize>(new RegionalDevice());
+            try
+            {
+                Assert.Contains("tabs: Shops", new Phone().Draw());
+                Assert.Equal("en", Preferences.Get("SelectedLang", ""));
+            }
+            finally
+            {
+                DependencyService.Register<ILocalize, Localize>();
+            }
+        }
+
+        /// <summary>A device whose culture carries a region, as a phone's own settings give it.</summary>
+        class RegionalDevice : ILocalize
+        {
+            public CultureInfo GetCurrentCultureInfo() => new CultureInfo("en-US");
+            public void SetLocale(CultureInfo ci) => new Localize().SetLocale(ci);
         }
 
         [Fact]
@@ -68,6 +89,8 @@ namespace Dress.Tests
             Assert.Contains("# A" + Environment.NewLine + "adl | allday | ayakkabı dünyası", screen);
             Assert.Equal("", phone.Shown.FindByName<SearchBar>("searchBar").Text);
             Assert.Contains("Analytics: Category Changed {Page=Shops, CategoryId=5}", Log.ToString());
+            Assert.DoesNotContain("under armour", screen);
+            Assert.Contains("# U" + Environment.NewLine + "under armour", phone.Tap("Çanta"));
         }
 
         [Fact]
