@@ -1,6 +1,7 @@
 using System;
 
 using Xamarin.Forms;
+using Dress.Data;
 using Dress.Models;
 
 
@@ -8,10 +9,10 @@ namespace Dress.Views
 {
     public class ShopCell : ViewCell
     {
-        private readonly Frame[] frames = new Frame[3];
-        private readonly Label[] labels = new Label[3];
-        private readonly Image[] logos = new Image[3];
-        private readonly Image[] images = new Image[3];
+        private readonly Frame[] frames = new Frame[ShopCategories.GroupSize];
+        private readonly Label[] labels = new Label[ShopCategories.GroupSize];
+        private readonly Image[] logos = new Image[ShopCategories.GroupSize];
+        private readonly Image[] favorites = new Image[ShopCategories.GroupSize];
 
         public delegate void TappedEventHandler(object sender, TappedEventArgs e);
         public event TappedEventHandler TappedEvent;
@@ -32,9 +33,9 @@ namespace Dress.Views
             container.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             container.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             container.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
-            for (int i = 0; i < 3; ++i)
+            for (int i = 0; i < ShopCategories.GroupSize; ++i)
             {
-                Grid shop = new Grid
+                Grid card = new Grid
                 {
                     Padding = 0,
                     ColumnSpacing = 0,
@@ -42,11 +43,11 @@ namespace Dress.Views
                 };
                 // The rows are a 5-unit top gap, the logo, a 1-unit divider, and a 30-unit name
                 // strip.
-                shop.RowDefinitions.Add(new RowDefinition { Height = 5});
-                shop.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star});
-                shop.RowDefinitions.Add(new RowDefinition { Height = 1 });
-                shop.RowDefinitions.Add(new RowDefinition { Height = 30});
-                shop.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star});
+                card.RowDefinitions.Add(new RowDefinition { Height = 5});
+                card.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star});
+                card.RowDefinitions.Add(new RowDefinition { Height = 1 });
+                card.RowDefinitions.Add(new RowDefinition { Height = 30});
+                card.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star});
 
                 BoxView line = new BoxView
                 {
@@ -76,11 +77,11 @@ namespace Dress.Views
                     VerticalOptions = LayoutOptions.Start,
                     HorizontalOptions = LayoutOptions.Start
                 };
-                shop.Children.Add(line, 0, 2);
-                shop.Children.Add(text, 0, 3);
-                shop.Children.Add(image, 0, 1);
+                card.Children.Add(line, 0, 2);
+                card.Children.Add(text, 0, 3);
+                card.Children.Add(image, 0, 1);
                 // The bookmark is added last so it is drawn on top of the logo.
-                shop.Children.Add(favorite, 0, 0);
+                card.Children.Add(favorite, 0, 0);
                 // Spanning all four rows pins the bookmark to the card's top-left corner over the
                 // logo.
                 Grid.SetRowSpan(favorite, 4);
@@ -89,7 +90,7 @@ namespace Dress.Views
                 {
                     CornerRadius = 2,
                     Padding = new Thickness(5, 0, 5, 0),
-                    Content = shop
+                    Content = card
                 };
                 TapGestureRecognizer tapGestureRecognizer = new TapGestureRecognizer();
                 tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
@@ -99,7 +100,7 @@ namespace Dress.Views
                 container.Children.Add(frame, i, 0);
                 labels[i] = text;
                 logos[i] = image;
-                images[i] = favorite;
+                favorites[i] = favorite;
                 frames[i] = frame;
             }
             View = container;
@@ -116,15 +117,15 @@ namespace Dress.Views
         {
             base.OnBindingContextChanged();
             // Any other binding context leaves the cards showing whatever the previous bind set.
-            if (BindingContext is ShopCategoryFlat shop)
+            if (BindingContext is ShopCategoryFlat row)
             {
                 // Shops must hold at least three entries; empty slots are null rather than
                 // missing.
-                for (int i = 0; i < 3; ++i)
+                for (int i = 0; i < ShopCategories.GroupSize; ++i)
                 {
                     // Cells are reused while scrolling, so a card hidden for an empty slot must be
                     // made visible again on the next bind.
-                    if (shop.Shops[i] == null)
+                    if (row.Shops[i] == null)
                     {
                         // The column keeps its Star width, so the remaining cards stay in their
                         // place instead of widening.
@@ -132,10 +133,10 @@ namespace Dress.Views
                         continue;
                     }
                     frames[i].IsVisible = true;
-                    (frames[i].GestureRecognizers[0] as TapGestureRecognizer).CommandParameter = new Tuple<Shop, string>(shop.Shops[i], shop.Shops[i]?.CategoryUrls[shop.CategoryId]);
-                    labels[i].Text = shop.Shops[i].Name;
-                    logos[i].Source = shop.Shops[i].ImageSource;
-                    images[i].IsVisible = shop.Shops[i].IsFavorite;
+                    (frames[i].GestureRecognizers[0] as TapGestureRecognizer).CommandParameter = new Tuple<Shop, string>(row.Shops[i], row.Shops[i]?.CategoryUrls[row.CategoryId]);
+                    labels[i].Text = row.Shops[i].Name;
+                    logos[i].Source = row.Shops[i].ImageSource;
+                    favorites[i].IsVisible = row.Shops[i].IsFavorite;
                 }
             }
         }
