@@ -12,12 +12,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Dress.Views {
+    /// <summary>
+    /// Page over the category strip and the grouped shop list; the strip is built in code,
+    /// while the list and the not-found label bind to ShopsViewModel.
+    /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ShopsPage : ContentPage {
-        /// <summary>
-        /// Page over the category strip and the grouped shop list; the strip is built in code,
-        /// while the list and the not-found label bind to ShopsViewModel.
-        /// </summary>
         ShopsViewModel viewModel;
         StackLayout initialSelectedStack;
         bool isInitComplated = false;
@@ -45,9 +45,9 @@ namespace Dress.Views {
             foreach (var category in Categories.All.OrderBy(c => c.Order).ToArray())
             {
                 var categoryTemplate = new StackLayout { Padding = new Thickness(10, 5, 0, 5), Margin = 0, VerticalOptions = LayoutOptions.Center, BackgroundColor = Color.White, Spacing = 0, WidthRequest = 70 };
-                var lblIcon = new Image { Margin = 0, Source = category.IconSource };
+                var imgIcon = new Image { Margin = 0, Source = category.IconSource };
                 var lblName = new Label { Text = category.Name, LineBreakMode = LineBreakMode.TailTruncation, FontSize = 12, HorizontalOptions = LayoutOptions.Center, TextColor = category.Color };
-                categoryTemplate.Children.Add(lblIcon);
+                categoryTemplate.Children.Add(imgIcon);
                 categoryTemplate.Children.Add(lblName);
                 stackCategories.Children.Add(categoryTemplate);
 
