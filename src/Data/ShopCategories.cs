@@ -940,23 +940,23 @@ namespace Dress.Data
                 return;
             }
 
-            // firstShop holds a group, not a shop. It is either the existing heart group or, if
-            // there is none, a new one inserted in front of the first letter group.
-            var firstShop = CategoryToGroups[category][0];
+            // Either the existing heart group or, if there is none, a new one inserted in front of
+            // the first letter group.
+            var favorites = CategoryToGroups[category][0];
 
-            if (firstShop.isFavorites)
+            if (favorites.isFavorites)
             {
                 // Clear empties the old rows in place, so the refilled rows below replace them
                 // rather than being appended to them.
-                firstShop.Clear();
+                favorites.Clear();
             }
             else
             {
                 // The title is taken from the current language at insertion time.
                 // RefreshLanguageAssets updates it later if the language changes.
-                firstShop = new ShopCategoryGroup("♥", AppStrings.ShopGroupFavorites);
-                firstShop.isFavorites = true;
-                CategoryToGroups[category].Insert(0, firstShop);
+                favorites = new ShopCategoryGroup("♥", AppStrings.ShopGroupFavorites);
+                favorites.isFavorites = true;
+                CategoryToGroups[category].Insert(0, favorites);
             }
             
             ShopCategoryFlat currentFavoriteShopCategory = null;
@@ -971,7 +971,7 @@ namespace Dress.Data
                     currentFavoriteShopCategory = new ShopCategoryFlat();
                     currentFavoriteShopCategory.CategoryId = category.Id;
                     currentFavoriteShopCategory.Shops = new Shop[GroupSize];
-                    firstShop.Add(currentFavoriteShopCategory);
+                    favorites.Add(currentFavoriteShopCategory);
                 }
 
                 currentFavoriteShopCategory.Shops[i2] = favoriteShops[i];
